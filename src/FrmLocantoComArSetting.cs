@@ -119,7 +119,7 @@ namespace Obsalin
             LblOptions.Text = CT.Options;
             IsSaveOnlyHasPhone.Text = CT.IsSaveOnlyHasPhone;
             LblInterval.Text = CT.Interval;
-            LblIntervalList.Text = CT.GetDetail;
+            LblIntervalList.Text = CT.GetList;
             LblIntervalNextPage.Text = CT.NextPage;
             LblIntervalDetail.Text = CT.GetDetail;
             LblSecond1.Text = CT.Seconds;
@@ -141,7 +141,7 @@ namespace Obsalin
                     var sStart = StringHelper.GetBetween(PhoneFormat.Text, "硉", "\uDFB8");
                     if (FilterPhoneInitial.Text != "")
                     {
-                        var iPositionStart = FilterPhoneInitial.Text.Split("햭", StringSplitOptions.None);
+                        var iPositionStart = FilterPhoneInitial.Text.Split(new[] { "햭" }, StringSplitOptions.None);
                         var sPositions = new List<string>();
                         foreach (string iPosition in iPositionStart)
                             sPositions.Add(sStart + iPosition + "荃荃");
