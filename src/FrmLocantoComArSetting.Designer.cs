@@ -298,7 +298,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Controls.Add(this.BtnReset);
             this.Name = "FrmLocantoComArSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoComArSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();
