@@ -22,17 +22,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblDash1 = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblDash2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblDash3 = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.LblFilterUrls = new Sunny.UI.UILabel();
@@ -69,17 +69,17 @@ namespace Obsalin
             this.TabOptions.Controls.Add(this.LblInterval);
             this.TabOptions.Controls.Add(this.LblIntervalList);
             this.TabOptions.Controls.Add(this.IntervalListMin);
-            this.TabOptions.Controls.Add(this.uiLabel11);
+            this.TabOptions.Controls.Add(this.LblDash1);
             this.TabOptions.Controls.Add(this.IntervalListMax);
             this.TabOptions.Controls.Add(this.LblSecond1);
             this.TabOptions.Controls.Add(this.LblIntervalNextPage);
             this.TabOptions.Controls.Add(this.IntervalNextPageMin);
-            this.TabOptions.Controls.Add(this.uiLabel7);
+            this.TabOptions.Controls.Add(this.LblDash2);
             this.TabOptions.Controls.Add(this.IntervalNextPageMax);
             this.TabOptions.Controls.Add(this.LblSecond2);
             this.TabOptions.Controls.Add(this.LblIntervalDetail);
             this.TabOptions.Controls.Add(this.IntervalDetailMin);
-            this.TabOptions.Controls.Add(this.uiLabel1);
+            this.TabOptions.Controls.Add(this.LblDash3);
             this.TabOptions.Controls.Add(this.IntervalDetailMax);
             this.TabOptions.Controls.Add(this.LblSecond3);
             this.TabOptions.Name = "TabOptions";
@@ -190,12 +190,12 @@ namespace Obsalin
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new System.Drawing.Size(50, 23);
             // 
-            // uiLabel11
+            // LblDash1
             // 
-            this.uiLabel11.Text = "-";
-            this.uiLabel11.Location = new System.Drawing.Point(185, 313);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Size = new System.Drawing.Size(15, 20);
+            this.LblDash1.Text = "-";
+            this.LblDash1.Location = new System.Drawing.Point(185, 313);
+            this.LblDash1.Name = "LblDash1";
+            this.LblDash1.Size = new System.Drawing.Size(15, 20);
             // 
             // IntervalListMax
             // 
@@ -221,12 +221,12 @@ namespace Obsalin
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new System.Drawing.Size(50, 23);
             // 
-            // uiLabel7
+            // LblDash2
             // 
-            this.uiLabel7.Text = "-";
-            this.uiLabel7.Location = new System.Drawing.Point(185, 343);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Size = new System.Drawing.Size(15, 20);
+            this.LblDash2.Text = "-";
+            this.LblDash2.Location = new System.Drawing.Point(185, 343);
+            this.LblDash2.Name = "LblDash2";
+            this.LblDash2.Size = new System.Drawing.Size(15, 20);
             // 
             // IntervalNextPageMax
             // 
@@ -252,12 +252,12 @@ namespace Obsalin
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new System.Drawing.Size(50, 23);
             // 
-            // uiLabel1
+            // LblDash3
             // 
-            this.uiLabel1.Text = "-";
-            this.uiLabel1.Location = new System.Drawing.Point(185, 373);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Size = new System.Drawing.Size(15, 20);
+            this.LblDash3.Text = "-";
+            this.LblDash3.Location = new System.Drawing.Point(185, 373);
+            this.LblDash3.Name = "LblDash3";
+            this.LblDash3.Size = new System.Drawing.Size(15, 20);
             // 
             // IntervalDetailMax
             // 
