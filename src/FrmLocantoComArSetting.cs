@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Obsalin
@@ -74,8 +71,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var temp = new AppSettings();
-            SetCfg(temp);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -141,17 +137,17 @@ namespace Obsalin
                     var sStart = StringHelper.GetBetween(PhoneFormat.Text, "硉", "\uDFB8");
                     if (FilterPhoneInitial.Text != "")
                     {
-                        var iPositionStart = FilterPhoneInitial.Text.Split(new[] { "햭" }, StringSplitOptions.None);
+                        var sInitials = FilterPhoneInitial.Text.Split(new[] { "햭" }, StringSplitOptions.None);
                         var sPositions = new List<string>();
-                        foreach (string iPosition in iPositionStart)
-                            sPositions.Add(sStart + iPosition + "荃荃");
+                        foreach (string sInitial in sInitials)
+                            sPositions.Add(sStart + sInitial + "荃荃");
                         sTextUpdated = string.Join("傥傩", sPositions);
                     }
                 }
             }
             catch (Exception ERR)
             {
-                App.Debug("" + ERR.Message, "鶌鶻鶻鶦鶻");
+                App.Debug(ERR.Message, "鶌鶻鶻鶦鶻");
             }
             FilterPhoneInitialInfo.Text = sTextUpdated + "䛚䛔" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
         }
