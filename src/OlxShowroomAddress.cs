@@ -75,8 +75,5 @@ namespace Obsalin
             get => _longitude;
             set => _longitude = value;
         }
-        public OlxShowroomAddress()
-        {
-        }
     }
 }

@@ -127,13 +127,5 @@ namespace Obsalin
             get => _verificationStatus;
             set => _verificationStatus = value;
         }
-
-        /// <summary>
-        /// A deserializer or object initializer can create an instance through this constructor and
-        /// then set each property; the constructor itself sets nothing.
-        /// </summary>
-        public OlxUserData()
-        {
-        }
     }
 }

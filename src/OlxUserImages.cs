@@ -40,8 +40,5 @@ namespace Obsalin
             get => _url;
             set => _url = value;
         }
-        public OlxUserImages()
-        {
-        }
     }
 }
